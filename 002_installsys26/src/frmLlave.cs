@@ -9,7 +9,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
-using static installsys26.estructura;
+using installsys26.estructura;
 
 namespace installsys26
 {

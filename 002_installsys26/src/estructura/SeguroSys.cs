@@ -25,6 +25,10 @@ namespace installsys26.estructura
         public List<SistemaHabilitado> Llaves { get; set; }
     }
 
+    public class TitularSeguro
+    {
+    }
+
     public class ContactoSeguro
     {
         public string Nombre { get; set; }

@@ -1,0 +1,6 @@
+namespace installsys26.estructura
+{
+    public class Titular
+    {
+    }
+}
