@@ -14,6 +14,7 @@ namespace Tests
     public class ConfigHelperUserTests : IDisposable
     {
         private static readonly string binarios = AppDomain.CurrentDomain.BaseDirectory;
+        private static readonly string programa = Path.Combine(binarios, "ConfigHelperUser.exe");
         private readonly string trabajo = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         public ConfigHelperUserTests()
@@ -86,13 +87,13 @@ namespace Tests
 
         private static string Constante(string nombre)
         {
-            Type programa = Assembly.LoadFrom(Path.Combine(binarios, "ConfigHelperUser.exe")).GetType("ConfigHelperUser.Program");
-            return (string)programa.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Static).GetRawConstantValue();
+            Type tipo = Type.GetType("ConfigHelperUser.Program, ConfigHelperUser");
+            return (string)tipo.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Static).GetRawConstantValue();
         }
 
         private void Ejecutar(string argumentos)
         {
-            var inicio = new ProcessStartInfo("mono", "\"" + Path.Combine(binarios, "ConfigHelperUser.exe") + "\" " + argumentos)
+            var inicio = new ProcessStartInfo("mono", "\"" + programa + "\" " + argumentos)
             {
                 UseShellExecute = false,
                 WorkingDirectory = trabajo,
