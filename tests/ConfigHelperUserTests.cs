@@ -49,10 +49,20 @@ namespace Tests
         [Fact]
         public void RegistrarDaPermisos()
         {
+            Directory.CreateDirectory(Carpeta);
+
             Ejecutar("terminal-registrar usuario");
 
             Assert.Equal("OK", File.ReadAllText(Resultado));
             Assert.Equal(new[] { "icacls " + Constante("CARPETA_TELNONIX") + " /grant usuario:(OI)(CI)F /T /Q" }, Llamadas());
+        }
+
+        [Fact]
+        public void RegistrarSinCarpetaDevuelveElErrorDeIcacls()
+        {
+            Ejecutar("terminal-registrar usuario");
+
+            Assert.Equal("ERROR: icacls terminó con código 2", File.ReadAllText(Resultado));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Security.Principal;
@@ -118,9 +119,16 @@ namespace ConfigHelperUser
                 startInfo.CreateNoWindow = true;
                 startInfo.UseShellExecute = false;
                 startInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                Process.Start(startInfo)?.WaitForExit();
+                Process proceso = Process.Start(startInfo);
+                proceso.WaitForExit();
+                if (proceso.ExitCode != 0)
+                    throw new Exception(comando + " terminó con código " + proceso.ExitCode);
             }
-            catch { }
+            catch (Win32Exception)
+            {
+                // Falta la herramienta o no se pudo iniciar; su mensaje puede llevar la contraseña
+                throw new Exception("No se pudo ejecutar " + comando);
+            }
         }
 
         private static void EscribirResultado(string resultado)
